@@ -164,7 +164,7 @@ namespace FNFSync
         {
             //Browse and get path for the required location
             dlgFolderBrowser.ShowDialog();
-            Form.ActiveForm.Text = "FNFSync";
+            try { Form.ActiveForm.Text = "FNFSync"; } catch { }
 
             //update control and variable with selected path
             if (dlgFolderBrowser.SelectedPath != "")
@@ -184,7 +184,7 @@ namespace FNFSync
 
         private void btnSelectFolderLocn2_Click(object sender, EventArgs e)
         {
-            Form.ActiveForm.Text = "FNFSync";
+            try { Form.ActiveForm.Text = "FNFSync"; } catch { }
             //Browse and get path for the required location
             dlgFolderBrowser.ShowDialog();
 
@@ -202,7 +202,7 @@ namespace FNFSync
 
         private void btnConfigure_Click(object sender, EventArgs e)
         {
-            Form.ActiveForm.Text = "FNFSync";
+            try { Form.ActiveForm.Text = "FNFSync"; } catch { }
             Preferences PreferenceForm = new Preferences();
             PreferenceForm.ShowDialog();
         }
@@ -215,7 +215,7 @@ namespace FNFSync
         {
             //Cancel the sync operation cleanly
             bWorkerSync.CancelAsync();//General cancel pending event
-            Form.ActiveForm.Text = "FNFSync - Cancelling Syncronozation...";
+            try { Form.ActiveForm.Text = "FNFSync - Cancelling Syncronozation..."; } catch { }
             listBoxMessageCenter.Items.Add(DateTime.Now + "\t" + "Syncronization is cancelled.");
         }
 
@@ -236,7 +236,7 @@ namespace FNFSync
             btnPauseSync.Enabled = false;
             btnResumeSync.Enabled = true;
             lblStatusMsg.Text = "...sync is currently paused";
-            Form.ActiveForm.Text = "FNFSync - Sync is pausing... " + iPercentComplete + "% complete till now.";
+            try { Form.ActiveForm.Text = "FNFSync - Sync is pausing... " + iPercentComplete + "% complete till now."; } catch { }
             listBoxMessageCenter.Items.Add(DateTime.Now + "\t" + "FNFSync - Sync is paused... " + iPercentComplete + "% complete till now. " + g_sFileName + " is the last file syncronized");
         }
 
@@ -1157,7 +1157,7 @@ namespace FNFSync
         /// </summary>
         private void txtFolderLocn1_TextChanged(object sender, EventArgs e)
         {
-            Form.ActiveForm.Text = "FNFSync";
+            try { Form.ActiveForm.Text = "FNFSync"; } catch { }
             progressBarSync.Value = 0;
             txtFolderLocn1.BackColor = System.Drawing.SystemColors.Window;
             chkbxMonitorPrimary.Checked = false;
@@ -1174,7 +1174,7 @@ namespace FNFSync
 
         private void txtFolderLocn2_TextChanged(object sender, EventArgs e)
         {
-            Form.ActiveForm.Text = "FNFSync";
+            try { Form.ActiveForm.Text = "FNFSync"; } catch { }
             progressBarSync.Value = 0;
             txtFolderLocn2.BackColor = System.Drawing.SystemColors.Window;
             chlbxMonitorSecondary.Checked = false;
@@ -1332,7 +1332,7 @@ namespace FNFSync
         /// </summary>
         private void rBtn2WaySync_CheckedChanged(object sender, EventArgs e)
         {
-            Form.ActiveForm.Text = "FNFSync";
+            try { Form.ActiveForm.Text = "FNFSync"; } catch { }
             if (rBtn2WaySync.Checked)
             {
                 rBtnAlwaysOverwrite.Checked = false;
