@@ -780,6 +780,7 @@ namespace FNFSync
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new System.Drawing.Size(107, 22);
             this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.btnInfo_Click);
             // 
             // fswPrimaryFileLocation
             // 

@@ -88,5 +88,23 @@ namespace FNFSync.Tests
         {
             AssertAboutBoxOpensFrom(app => app.Tool("btnInfo"));
         }
+
+        [Fact]
+        public void TrayMenuAboutOpensTheAboutBox()
+        {
+            AssertAboutBoxOpensFrom(app => app.TrayIcon.ContextMenuStrip.Items["aboutToolStripMenuItem"]);
+        }
+
+        [Fact]
+        public void OpenButtonAtLevel3RunsExplorerAndLogsIt()
+        {
+            using (MainFormDriver app = new MainFormDriver())
+            {
+                string primary = app.Validate(1, Path.Combine(app.Root, "p"));
+                app.MessageMenu("l3ToolStripMenuItem").PerformClick();
+                app.Get<Button>("btnBrowseLocn1").PerformClick();
+                Assert.EndsWith("\t" + primary + " opened in explorer by user.", app.Messages.Last());
+            }
+        }
     }
 }
