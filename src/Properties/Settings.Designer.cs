@@ -21,7 +21,6 @@ namespace FNFSync.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Copy Non-Existent")]
-        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
         public string SyncOptions {
             get {
                 return ((string)(this["SyncOptions"]));
@@ -34,7 +33,6 @@ namespace FNFSync.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Sync Down")]
-        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
         public string SyncDirections {
             get {
                 return ((string)(this["SyncDirections"]));
@@ -47,7 +45,6 @@ namespace FNFSync.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Level 1")]
-        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
         public string VerboseLevel {
             get {
                 return ((string)(this["VerboseLevel"]));
