@@ -170,6 +170,7 @@ namespace FNFSync
             if (dlgFolderBrowser.SelectedPath != "")
             {
                 txtFolderLocn1.Text = dlgFolderBrowser.SelectedPath;
+                btnValidateLocn1_Click(sender, e);
                 oFolderSync.bFolderLocation1Validated = true;
                 oFolderSync.sPrimaryLocation = dlgFolderBrowser.SelectedPath;
                 txtFolderLocn1.BackColor = System.Drawing.Color.DarkSeaGreen;
@@ -192,6 +193,7 @@ namespace FNFSync
             if (dlgFolderBrowser.SelectedPath != "")
             {
                 txtFolderLocn2.Text = dlgFolderBrowser.SelectedPath;
+                btnValidateLocn2_Click(sender, e);
                 oFolderSync.bFolderLocation2Validated = true;
                 oFolderSync.sSecondaryLocation = dlgFolderBrowser.SelectedPath;
                 txtFolderLocn2.BackColor = System.Drawing.Color.DarkSeaGreen;
@@ -295,7 +297,7 @@ namespace FNFSync
                     //Initial sycronization from secondary to primary location
                     progressBarSync.Maximum = Convert.ToInt32(oFolderSync.iSecondaryFolderSize);
                     // The size workers may not have finished, or the folders may be empty, which
-                    // leaves a size of -1 or 0. A maximum of 1 keeps the percentage division
+                    // leaves a size of 0. A maximum of 1 keeps the percentage division
                     // defined.
                     if (progressBarSync.Maximum <= 0 )
                     {

@@ -13,8 +13,8 @@ namespace FNFSync
 
             #region 
             /// <summary>
-            /// Both folder sizes start at -1, meaning "not calculated yet". The start handler
-            /// clamps a progress maximum that is zero or negative to 1 for exactly this case.
+            /// Both folder sizes start at 0 until their size worker reports. The start handler
+            /// clamps a progress maximum of zero to 1 for exactly this case.
             /// </summary>
             cFolderSync oFolderSync = new cFolderSync { bFolderLocation1Validated = false,
                                                         bFolderLocation2Validated = false,
@@ -22,8 +22,8 @@ namespace FNFSync
                                                         sSecondaryLocation = string.Empty,
                                                         diDirInfoLocn1= null,
                                                         diDirInfoLocn2= null,
-                                                        iPrimaryFolderSize =-1,
-                                                        iSecondaryFolderSize = -1,                                              
+                                                        iPrimaryFolderSize =0,
+                                                        iSecondaryFolderSize = 0,                                              
                                                         TwoWaySyncInitiationComplete= false};
 
             #region string

@@ -71,6 +71,14 @@ namespace FNFSync.Tests
             return path;
         }
 
+        /// <summary>Chooses a folder (1 or 2) with its "..." button, the way the folder dialog returns it.</summary>
+        public void Choose(int location, string path)
+        {
+            ((FolderBrowserDialog)typeof(FnFSyncMainForm).GetField("dlgFolderBrowser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).SelectedPath = path;
+            AnswerDialog<Form>(() => Get<Button>("btnSelectFolderLocn" + location).PerformClick(), dialog => { });
+            Pump(() => Get<Label>("lblFolder" + location + "Size").Text.EndsWith(" KB."));
+        }
+
         /// <summary>Presses Start and waits until the run has ended, both phases of a 2-Way Sync included.</summary>
         public void Sync()
         {
@@ -107,11 +115,11 @@ namespace FNFSync.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                seen = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                seen = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
                 if (seen == null) return;
                 timer.Stop();
                 inspect(seen);
-                ((Button)seen.Controls.Find("btnOK", true).Single()).PerformClick();
+                seen.AcceptButton.PerformClick();
             };
             timer.Start();
             open();

@@ -48,6 +48,41 @@ namespace FNFSync.Tests
         }
 
         [Fact]
+        public void FoldersChosenWithTheBrowseButtonsAreSynced()
+        {
+            using (MainFormDriver app = new MainFormDriver())
+            {
+                string primary = WriteTree(app, "p", Tree3);
+                string secondary = Directory.CreateDirectory(Path.Combine(app.Root, "s")).FullName;
+                app.Choose(1, primary);
+                app.Choose(2, secondary);
+                app.Check("rBtnDown");
+                app.Check("rBtnCopyNonExistent");
+                app.Sync();
+
+                Assert.StartsWith("Syncronization is complete", app.Status);
+                Assert.Equal(Rooted(Tree3), MainFormDriver.Tree(secondary));
+            }
+        }
+
+        [Fact]
+        public void StartWhileTheFolderSizeIsStillUnknownSyncs()
+        {
+            using (MainFormDriver app = new MainFormDriver())
+            {
+                app.Write("p/f.txt", "x");
+                string secondary = app.Validate(2, Path.Combine(app.Root, "s"));
+                app.Get<TextBox>("txtFolderLocn1").Text = Path.Combine(app.Root, "p");
+                app.Get<Button>("btnValidateLocn1").PerformClick();
+                app.Check("rBtnDown");
+                app.Sync();
+
+                Assert.StartsWith("Syncronization is complete", app.Status);
+                Assert.Equal(Rooted("f.txt"), MainFormDriver.Tree(secondary));
+            }
+        }
+
+        [Fact]
         public void SyncDownCopiesANestedTreeAndLeavesAnExistingFile()
         {
             using (MainFormDriver app = new MainFormDriver())
