@@ -109,15 +109,14 @@ namespace FNFSync.Tests
             using (MainFormDriver app = new MainFormDriver())
             {
                 string primary = WriteTree(app, "p", "old.txt", "new.txt", "d/old.txt", "d/new.txt");
-                WriteTree(app, "s", "old.txt", "new.txt", "d/old.txt", "d/new.txt");
-                foreach (string file in MainFormDriver.Tree(Path.Combine(app.Root, "s")))
+                string secondary = WriteTree(app, "s", "old.txt", "new.txt", "d/old.txt", "d/new.txt");
+                foreach (string file in MainFormDriver.Tree(secondary))
                 {
-                    string target = app.Root + "/s" + file;
-                    File.WriteAllText(target, "target");
-                    File.SetLastWriteTimeUtc(target, DateTime.UtcNow.AddDays(file.Contains("old") ? -2 : 2));
+                    File.WriteAllText(secondary + file, "target");
+                    File.SetLastWriteTimeUtc(secondary + file, DateTime.UtcNow.AddDays(file.Contains("old") ? -2 : 2));
                 }
                 app.Validate(1, primary);
-                string secondary = app.Validate(2, Path.Combine(app.Root, "s"));
+                app.Validate(2, secondary);
                 app.Check("rBtnDown");
                 app.Check("rBtnLatestVersion");
                 app.Sync();
