@@ -33,6 +33,7 @@ namespace FNFSync.Tests
                     else Assert.True(app.MessageMenu(name).Checked, name);
                 }
                 Assert.Equal(1, new[] { "level1ToolStripMenuItem", "level2ToolStripMenuItem", "l3ToolStripMenuItem" }.Count(n => app.MessageMenu(n).Checked));
+                Assert.Equal(!app.Get<RadioButton>("rBtn2WaySync").Checked, app.Get<RadioButton>("rBtnAlwaysOverwrite").Enabled);
             }
         }
 
@@ -48,8 +49,6 @@ namespace FNFSync.Tests
                 preferences.Close();
             }
             AssertNextStartChecks("rBtn2WaySync", "rBtnLatestVersion", "l3ToolStripMenuItem");
-            using (MainFormDriver app = new MainFormDriver())
-                Assert.False(app.Get<RadioButton>("rBtnAlwaysOverwrite").Enabled);
         }
 
         [Fact]
