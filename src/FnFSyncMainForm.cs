@@ -539,9 +539,7 @@ namespace FNFSync
                                     #endregion
 
                                     File.Copy(fileInfoTemp.FullName, oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name);
-                                    // The size is divided by 1024 here, and the progress handler
-                                    // divides by 1024 again.
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(fileInfoTemp.Length / 1024));
+                                    reportFileSize(fileInfoTemp.Length);
                                 }
                                 catch (Exception error)
                                 {
@@ -572,7 +570,7 @@ namespace FNFSync
                                     #endregion
 
                                     File.Copy(fileInfoTemp.FullName, oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name);
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(fileInfoTemp.Length / 1024));
+                                    reportFileSize(fileInfoTemp.Length);
                                 }
                                 catch (Exception error)
                                 {
@@ -606,7 +604,7 @@ namespace FNFSync
                                 }
                                 // Reported only after both the delete and the copy have succeeded.
                                 // A failure returns before this line runs.
-                                bWorkerSync.ReportProgress(Convert.ToInt32(fileInfoTemp.Length / 1024));
+                                reportFileSize(fileInfoTemp.Length);
 
                             }
                             break;
@@ -631,7 +629,7 @@ namespace FNFSync
                                     e.Cancel = true;
                                     return;
                                 }
-                                bWorkerSync.ReportProgress(Convert.ToInt32(fileInfoTemp.Length / 1024));
+                                reportFileSize(fileInfoTemp.Length);
                             }
                             else
                             {
@@ -668,7 +666,7 @@ namespace FNFSync
                                 // Reported even when the destination was newer and nothing was
                                 // copied, so in this mode the bar moves across the whole source
                                 // size.
-                                bWorkerSync.ReportProgress(Convert.ToInt32(fileInfoTemp.Length / 1024));
+                                reportFileSize(fileInfoTemp.Length);
                             }
                             break;
                         #endregion
@@ -714,7 +712,6 @@ namespace FNFSync
                             if (!File.Exists(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name))
                             {
                                 //copy
-                                long maxlimit = fileInfoTemp.Length;
                                 g_sFileName = fileInfoTemp.Name;
                                 g_sCompleteFileName = fileInfoTemp.FullName;
                                 // Unlike the top level, no try/catch surrounds the copies here. An
@@ -722,27 +719,7 @@ namespace FNFSync
                                 // e.Error.
                                 File.Copy(fileInfoTemp.FullName, sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
 
-                                // ReportProgress only accepts an int, so a byte count above
-                                // int.MaxValue is reported in int.MaxValue-sized pieces. For a
-                                // 5,000,000,000-byte file, the loop reports 2147483647 once and
-                                // leaves 2852516353. The branch below then reports 2147483647 and
-                                // 705032706, which adds back up to 5,000,000,000.
-                                while ((maxlimit - int.MaxValue) >= int.MaxValue)
-                                {
-                                    maxlimit = maxlimit - (long)int.MaxValue;
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                }
-
-                                // After the loop, the remainder is below twice int.MaxValue, so at
-                                // most two more reports are needed. A remainder of int.MaxValue or
-                                // less goes out as a single report.
-                                if (maxlimit > (long)int.MaxValue)
-                                {
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit - (long)int.MaxValue));
-                                }
-                                else
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit));
+                                reportFileSize(fileInfoTemp.Length);
                             }
                             else
                             {
@@ -757,31 +734,17 @@ namespace FNFSync
                             //condition for alwaysoverwrite
                             if (!File.Exists(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name))
                             {
-                                long maxlimit = fileInfoTemp.Length;
                                 
                                 g_sFileName = fileInfoTemp.Name;
                                 g_sCompleteFileName = fileInfoTemp.FullName;
                                 
                                 File.Copy(fileInfoTemp.FullName, sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
 
-                                while (maxlimit - (long)int.MaxValue >= int.MaxValue)
-                                {
-                                    maxlimit = maxlimit - (long)int.MaxValue;
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                }
-
-                                if (maxlimit > (long)int.MaxValue)
-                                {
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit - int.MaxValue));
-                                }
-                                else
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit));
+                                reportFileSize(fileInfoTemp.Length);
 
                             }
                             else
                             {
-                                long maxlimit = fileInfoTemp.Length;
                                 g_sFileName = fileInfoTemp.Name;
                                 g_sCompleteFileName = fileInfoTemp.FullName;
                                 // Deleted first because File.Copy does not overwrite, the same as
@@ -789,19 +752,7 @@ namespace FNFSync
                                 File.Delete(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
                                 File.Copy(fileInfoTemp.FullName, sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
 
-                                while (maxlimit - int.MaxValue >= int.MaxValue)
-                                {
-                                    maxlimit = maxlimit - (long)int.MaxValue;
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                }
-
-                                if (maxlimit > (long)int.MaxValue)
-                                {
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit - (long)int.MaxValue));
-                                }
-                                else
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit));
+                                reportFileSize(fileInfoTemp.Length);
                             }
                             break;
                         #endregion
@@ -810,29 +761,15 @@ namespace FNFSync
                             //condition for sLatestVersion
                             if (!File.Exists(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name))
                             {
-                                long maxlimit = fileInfoTemp.Length;
                                 g_sFileName = fileInfoTemp.Name;
                                 g_sCompleteFileName = fileInfoTemp.FullName;
                                 File.Copy(fileInfoTemp.FullName, sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
 
-                                while (maxlimit - int.MaxValue >= int.MaxValue)
-                                {
-                                    maxlimit = maxlimit - (long)int.MaxValue;
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                }
-
-                                if (maxlimit > (long)int.MaxValue)
-                                {
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit - (long)int.MaxValue));
-                                }
-                                else
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit));
+                                reportFileSize(fileInfoTemp.Length);
                             }
                             else
                             {
 
-                                long maxlimit = fileInfoTemp.Length;
                                 FileInfo fileInfoSourceforDate = new FileInfo(fileInfoTemp.FullName);
                                 FileInfo fileInfoDestinationforDate = new FileInfo(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
 
@@ -850,19 +787,7 @@ namespace FNFSync
                                     //do nothing
                                 }
 
-                                while (maxlimit - int.MaxValue >= int.MaxValue)
-                                {
-                                    maxlimit = maxlimit - (long)int.MaxValue;
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                }
-
-                                if (maxlimit > (long)int.MaxValue)
-                                {
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit- (long)int.MaxValue));
-                                }
-                                else
-                                    bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit));
+                                reportFileSize(fileInfoTemp.Length);
                             }
                             break;
                         #endregion
@@ -896,6 +821,35 @@ namespace FNFSync
             }
 
         }
+
+        /// <summary>
+        /// Reports a copied file's byte count to the progress handler, which adds it to the bar in KB.
+        /// </summary>
+        private void reportFileSize(long maxlimit)
+        {
+            // ReportProgress only accepts an int, so a byte count above
+            // int.MaxValue is reported in int.MaxValue-sized pieces. For a
+            // 5,000,000,000-byte file, the loop reports 2147483647 once and
+            // leaves 2852516353. The branch below then reports 2147483647 and
+            // 705032706, which adds back up to 5,000,000,000.
+            while ((maxlimit - int.MaxValue) >= int.MaxValue)
+            {
+                maxlimit = maxlimit - (long)int.MaxValue;
+                bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
+            }
+
+            // After the loop, the remainder is below twice int.MaxValue, so at
+            // most two more reports are needed. A remainder of int.MaxValue or
+            // less goes out as a single report.
+            if (maxlimit > (long)int.MaxValue)
+            {
+                bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
+                bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit - (long)int.MaxValue));
+            }
+            else
+                bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit));
+        }
+
         #endregion
 
         #region Background Worker progress events

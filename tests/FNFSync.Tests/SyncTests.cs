@@ -192,6 +192,22 @@ namespace FNFSync.Tests
             }
         }
 
+        [Fact]
+        public void ProgressAtLevel2CountsFilesAtTheFolderTop()
+        {
+            using (MainFormDriver app = new MainFormDriver())
+            {
+                for (int i = 0; i < 4; i++) app.Write("p/" + i + ".txt", new string('x', 100 * 1024));
+                app.MessageMenu("level2ToolStripMenuItem").PerformClick();
+                app.Validate(1, Path.Combine(app.Root, "p"));
+                app.Validate(2, Path.Combine(app.Root, "s"));
+                app.Check("rBtnDown");
+                app.Sync();
+
+                Assert.Contains(app.Messages, m => m.Contains("\t75% complete till now."));
+            }
+        }
+
         static MainFormDriver StartLargeSync(out string secondary, out int total)
         {
             MainFormDriver app = new MainFormDriver();
