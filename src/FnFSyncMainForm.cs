@@ -45,6 +45,18 @@ namespace FNFSync
         {
             InitializeComponent();
             this.Resize += new EventHandler(Form1_Resize);
+            // Mono's text box shows its own edit menu rather than the folder box's strip, so the
+            // strip is shown on a right-click here.
+            txtFolderLocn1.ContextMenu = null;
+            txtFolderLocn2.ContextMenu = null;
+            txtFolderLocn1.MouseUp += new MouseEventHandler(txtFolderLocn_MouseUp);
+            txtFolderLocn2.MouseUp += new MouseEventHandler(txtFolderLocn_MouseUp);
+        }
+
+        private void txtFolderLocn_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                ((TextBox)sender).ContextMenuStrip.Show((TextBox)sender, e.Location);
         }
 
         private void FnFSyncMainForm_Load(object sender, EventArgs e)
