@@ -168,7 +168,12 @@ namespace FNFSync
                 notifyIcon1.Visible = true;
             }
             else
+            {
+                // Mono hides the form once more while the tray restores it, which leaves the
+                // window on screen but its tool strip dead.
+                this.Show();
                 notifyIcon1.Visible = false;
+            }
         }
 
         #region "UI Events"

@@ -66,6 +66,8 @@ namespace FNFSync.Tests
 
                 app.TrayIcon.ContextMenuStrip.Items["showToolStripMenuItem"].PerformClick();
                 MainFormDriver.Pump(() => app.Form.WindowState == FormWindowState.Normal && !app.TrayIcon.Visible);
+                Assert.True(app.Form.Visible);
+                Assert.True(app.Tool("btnInfo").Visible);
             }
         }
 
