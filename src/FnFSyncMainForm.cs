@@ -606,12 +606,9 @@ namespace FNFSync
                                     g_sCompleteFileName = fileInfoTemp.FullName;
                                     #endregion
 
-                                    // File.Copy without the overwrite flag throws IOException if
-                                    // the target exists, so the old copy is deleted first. Between
-                                    // the delete and the copy, the destination briefly has no
-                                    // file.
-                                    File.Delete(oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name);
-                                    File.Copy(fileInfoTemp.FullName, oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name);
+                                    // The overwrite flag replaces the old copy only once the
+                                    // source can be read, so a locked source leaves it in place.
+                                    File.Copy(fileInfoTemp.FullName, oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name, true);
                                   }
                                 catch (Exception error)
                                 {
@@ -619,8 +616,8 @@ namespace FNFSync
                                     e.Cancel = true;
                                     return;
                                 }
-                                // Reported only after both the delete and the copy have succeeded.
-                                // A failure returns before this line runs.
+                                // Reported only after the copy has succeeded. A failure returns
+                                // before this line runs.
                                 reportFileSize(fileInfoTemp.Length);
 
                             }
@@ -666,8 +663,7 @@ namespace FNFSync
                                         g_sCompleteFileName = fileInfoTemp.FullName;
                                         #endregion
 
-                                        File.Delete(oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name);
-                                        File.Copy(fileInfoTemp.FullName, oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name);
+                                        File.Copy(fileInfoTemp.FullName, oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name, true);
                                     }
                                     catch (Exception error)
                                     {
@@ -764,10 +760,8 @@ namespace FNFSync
                             {
                                 g_sFileName = fileInfoTemp.Name;
                                 g_sCompleteFileName = fileInfoTemp.FullName;
-                                // Deleted first because File.Copy does not overwrite, the same as
-                                // at the top level.
-                                File.Delete(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
-                                File.Copy(fileInfoTemp.FullName, sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
+                                // Overwritten in one step, the same as at the top level.
+                                File.Copy(fileInfoTemp.FullName, sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name, true);
 
                                 reportFileSize(fileInfoTemp.Length);
                             }
@@ -796,8 +790,7 @@ namespace FNFSync
                                 {
                                     g_sFileName = fileInfoTemp.Name;
                                     g_sCompleteFileName = fileInfoTemp.FullName;
-                                    File.Delete(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
-                                    File.Copy(fileInfoTemp.FullName, sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name);
+                                    File.Copy(fileInfoTemp.FullName, sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name, true);
                                 }
                                 else
                                 {
@@ -877,7 +870,9 @@ namespace FNFSync
             iPercentComplete = (int)(((double)progressBarSync.Value / (double)progressBarSync.Maximum) * 100);
             // Drawn straight onto the bar's surface rather than kept as a property. The next
             // repaint of the bar erases it.
-            progressBarSync.CreateGraphics().DrawString(iPercentComplete.ToString() + "%", new Font("Arial", (float)8.25, FontStyle.Regular), Brushes.Black, new PointF(progressBarSync.Width / 2 - 10, progressBarSync.Height / 2 - 7));
+            using (Graphics grfxProgress = progressBarSync.CreateGraphics())
+            using (Font fntPercent = new Font("Arial", (float)8.25, FontStyle.Regular))
+                grfxProgress.DrawString(iPercentComplete.ToString() + "%", fntPercent, Brushes.Black, new PointF(progressBarSync.Width / 2 - 10, progressBarSync.Height / 2 - 7));
             // The reported number is divided by 1024 before it is added to the bar. The percentage
             // above is computed from the value before this addition, so the text lags one report
             // behind the bar.
@@ -984,10 +979,13 @@ namespace FNFSync
             #region section for calculating folder sizes
 
             // Sizes are recalculated after every run so that the next run's progress maximum
-            // includes the files just copied. BackgroundWorker throws InvalidOperationException if
-            // that worker is still busy.
-            this.bWorkerFolder1Size.RunWorkerAsync(oFolderSync.diDirInfoLocn1);
-            this.bWorkerFolder2Size.RunWorkerAsync(oFolderSync.diDirInfoLocn2);
+            // includes the files just copied. A calculation still running is left to finish, and
+            // none starts before phase II, whose bar keeps the maximum of both phases.
+            if (!rBtn2WaySync.Checked || oFolderSync.TwoWaySyncInitiationComplete || e.Cancelled || e.Error != null)
+            {
+                if (!this.bWorkerFolder1Size.IsBusy) this.bWorkerFolder1Size.RunWorkerAsync(oFolderSync.diDirInfoLocn1);
+                if (!this.bWorkerFolder2Size.IsBusy) this.bWorkerFolder2Size.RunWorkerAsync(oFolderSync.diDirInfoLocn2);
+            }
 
 
             #endregion
@@ -1007,9 +1005,16 @@ namespace FNFSync
                     oFolderSync.sPrimaryLocation = txtFolderLocn1.Text;
                     oFolderSync.sSecondaryLocation = txtFolderLocn2.Text;
                     // Sync is called from this completed handler of the same worker; the flag is
-                    // set to true only after the call.
+                    // set to true only after the call. Phase II keeps the controls of a running
+                    // sync, and a pause pressed as phase I ended holds it at its first item.
                     Sync(oFolderSync.diDirInfoLocn1, oFolderSync.diDirInfoLocn2);
                     oFolderSync.TwoWaySyncInitiationComplete = true;
+                    this.gBoxButtons.Enabled = false;
+                    this.gBoxSyncOptions.Enabled = false;
+                    btnSyncNonExistingFiles.Enabled = false;
+                    this.btnStopSync.Enabled = true;
+                    this.btnResumeSync.Enabled = !mseSyncWorkerLocker.WaitOne(0);
+                    this.btnPauseSync.Enabled = !this.btnResumeSync.Enabled;
                 }
                 else
                 {
@@ -1125,14 +1130,16 @@ namespace FNFSync
         }
 
         /// <summary>
-        /// Editing the path turns the box back to its plain colour and turns off monitoring. The
-        /// Validate button stays enabled only while the box contains text.
+        /// Editing the path turns the box back to its plain colour, marks it not validated until
+        /// Validate is pressed again, and turns off monitoring. The Validate button stays enabled
+        /// only while the box contains text.
         /// </summary>
         private void txtFolderLocn1_TextChanged(object sender, EventArgs e)
         {
             try { Form.ActiveForm.Text = "FNFSync"; } catch { }
             progressBarSync.Value = 0;
             txtFolderLocn1.BackColor = System.Drawing.SystemColors.Window;
+            oFolderSync.bFolderLocation1Validated = false;
             chkbxMonitorPrimary.Checked = false;
             chkbxMonitorPrimary.Enabled = false;
             if (txtFolderLocn1.Text.Length > 0)
@@ -1150,6 +1157,7 @@ namespace FNFSync
             try { Form.ActiveForm.Text = "FNFSync"; } catch { }
             progressBarSync.Value = 0;
             txtFolderLocn2.BackColor = System.Drawing.SystemColors.Window;
+            oFolderSync.bFolderLocation2Validated = false;
             chlbxMonitorSecondary.Checked = false;
             chlbxMonitorSecondary.Enabled = false;
 
@@ -1226,9 +1234,11 @@ namespace FNFSync
         {
             lblFolder1Size.Text = e.ProgressPercentage + " KB... and calculating";
             // Each partial total replaces the stored size and the bar's maximum, so a sync started
-            // mid-calculation uses the total reached so far.
+            // mid-calculation uses the total reached so far. While a sync runs, the maximum only
+            // rises, so the bar never drops below the sizes it started with.
             oFolderSync.iPrimaryFolderSize = Convert.ToInt64(e.ProgressPercentage);
-            progressBarSync.Maximum = Convert.ToInt32(oFolderSync.iPrimaryFolderSize);
+            if (!bWorkerSync.IsBusy || e.ProgressPercentage > progressBarSync.Maximum)
+                progressBarSync.Maximum = Convert.ToInt32(oFolderSync.iPrimaryFolderSize);
         }
 
         private void bWorkerFolder1Size_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1288,7 +1298,8 @@ namespace FNFSync
         {
             lblFolder2Size.Text = e.ProgressPercentage + "KB... and calculating";
             oFolderSync.iSecondaryFolderSize = Convert.ToInt64(e.ProgressPercentage);
-            progressBarSync.Maximum = Convert.ToInt32(oFolderSync.iSecondaryFolderSize);
+            if (!bWorkerSync.IsBusy || e.ProgressPercentage > progressBarSync.Maximum)
+                progressBarSync.Maximum = Convert.ToInt32(oFolderSync.iSecondaryFolderSize);
         }
 
         private void bWorkerFolder2Size_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

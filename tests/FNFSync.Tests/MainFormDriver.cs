@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -86,10 +87,19 @@ namespace FNFSync.Tests
             WaitForEnd();
         }
 
+        /// <summary>
+        /// Waits for the run's end, then for the folder sizes recalculated after it. Mono may show
+        /// a last partial size after the total, so the size workers themselves are asked.
+        /// </summary>
         public void WaitForEnd()
         {
             Pump(() => Status.StartsWith("Syncronization is") || Status.StartsWith("Syncronization errorrd"));
-            Pump(() => Get<Label>("lblFolder1Size").Text.EndsWith(" KB.") && Get<Label>("lblFolder2Size").Text.EndsWith(" KB."));
+            Pump(() => !Busy("bWorkerFolder1Size") && !Busy("bWorkerFolder2Size"));
+        }
+
+        bool Busy(string worker)
+        {
+            return ((BackgroundWorker)typeof(FnFSyncMainForm).GetField(worker, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).IsBusy;
         }
 
         /// <summary>Pumps messages until the condition holds, for 20 seconds at most.</summary>

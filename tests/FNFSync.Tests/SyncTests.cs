@@ -38,6 +38,11 @@ namespace FNFSync.Tests
                 Assert.Equal("Secondary Folder location is valid", app.Status);
                 Assert.Empty(Directory.GetFiles(missing));
 
+                app.Get<TextBox>("txtFolderLocn2").Text = Path.Combine(app.Root, "edited");
+                app.Tool("btnSyncNonExistingFiles").PerformClick();
+                Assert.Equal("Primary and/or Secondary locations not yet validated", app.Status);
+                app.Validate(2, missing);
+
                 app.Get<TextBox>("txtFolderLocn1").Text = Path.Combine(file, "sub");
                 app.Get<Button>("btnValidateLocn1").PerformClick();
                 Assert.Equal("Primary Folder location is invalid. Please enter a valid path", app.Status);
@@ -70,6 +75,7 @@ namespace FNFSync.Tests
         {
             using (MainFormDriver app = new MainFormDriver())
             {
+                app.MessageMenu("level2ToolStripMenuItem").PerformClick();
                 app.Write("p/f.txt", "x");
                 string secondary = app.Validate(2, Path.Combine(app.Root, "s"));
                 app.Get<TextBox>("txtFolderLocn1").Text = Path.Combine(app.Root, "p");
@@ -79,6 +85,15 @@ namespace FNFSync.Tests
 
                 Assert.StartsWith("Syncronization is complete", app.Status);
                 Assert.Equal(Rooted("f.txt"), MainFormDriver.Tree(secondary));
+
+                // A second run that ends while the secondary's size is still being calculated.
+                for (int i = 0; i < 5000; i++) app.Write("s/" + i + ".txt", "x");
+                app.Write("p/g.txt", "x");
+                app.Get<Button>("btnValidateLocn2").PerformClick();
+                app.Sync();
+                Assert.StartsWith("Syncronization is complete", app.Status);
+                Assert.Equal("FnFSync-0354", app.TrayIcon.Text);
+                Assert.All(Percents(app), n => Assert.InRange(n, 0, 100));
             }
         }
 
@@ -190,6 +205,55 @@ namespace FNFSync.Tests
                 Assert.Contains(app.Messages, m => m.Contains("Syncronization Phase I is complete"));
                 Assert.StartsWith("Syncronization is complete", app.Status);
             }
+        }
+
+        [Fact]
+        public void TwoWayPhaseIIKeepsTheRunningControls()
+        {
+            using (MainFormDriver app = new MainFormDriver())
+            {
+                string secondary = app.Validate(2, Path.Combine(app.Root, "s"));
+                app.Write("p/1.txt", "x");
+                app.Write("p/2.txt", "x");
+                app.Validate(1, Path.Combine(app.Root, "p"));
+                app.Check("rBtn2WaySync");
+                // Phase I has nothing to copy, so the pause pressed with Start holds phase II at
+                // its first file.
+                app.Tool("btnSyncNonExistingFiles").PerformClick();
+                app.Tool("btnPauseSync").PerformClick();
+                MainFormDriver.Pump(() => app.Messages.Any(m => m.Contains("Phase I is complete")));
+                Assert.False(app.Tool("btnSyncNonExistingFiles").Enabled);
+
+                app.Tool("btnStopSync").PerformClick();
+                app.Tool("btnResumeSync").PerformClick();
+                app.WaitForEnd();
+                Assert.StartsWith("Syncronization is cancelled", app.Status);
+                Assert.Equal(1, Count(secondary));
+            }
+        }
+
+        [Fact]
+        public void TwoWayProgressOnlyRisesThroughPhaseII()
+        {
+            using (MainFormDriver app = new MainFormDriver())
+            {
+                for (int i = 0; i < 400; i++) app.Write("p/" + i + ".txt", new string('x', 4096));
+                app.Write("s/z/big.txt", new string('x', 1024 * 1024));
+                app.MessageMenu("level2ToolStripMenuItem").PerformClick();
+                app.Validate(1, Path.Combine(app.Root, "p"));
+                app.Validate(2, Path.Combine(app.Root, "s"));
+                app.Check("rBtn2WaySync");
+                app.Sync();
+
+                int[] percents = Percents(app);
+                Assert.Equal(percents.OrderBy(n => n), percents);
+                Assert.Equal(99, percents.Last());
+            }
+        }
+
+        static int[] Percents(MainFormDriver app)
+        {
+            return app.Messages.Where(m => m.Contains("% complete till now.")).Select(m => int.Parse(m.Split('\t')[1].Split('%')[0])).ToArray();
         }
 
         [Fact]
