@@ -68,7 +68,7 @@ namespace FNFSync.Tests
         {
             Get<TextBox>("txtFolderLocn" + location).Text = path;
             Get<Button>("btnValidateLocn" + location).PerformClick();
-            Pump(() => Get<Label>("lblFolder" + location + "Size").Text.EndsWith(" KB."));
+            Pump(() => !Busy("bWorkerFolder" + location + "Size"));
             return path;
         }
 
@@ -77,7 +77,7 @@ namespace FNFSync.Tests
         {
             ((FolderBrowserDialog)typeof(FnFSyncMainForm).GetField("dlgFolderBrowser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).SelectedPath = path;
             AnswerDialog<Form>(() => Get<Button>("btnSelectFolderLocn" + location).PerformClick(), dialog => { });
-            Pump(() => Get<Label>("lblFolder" + location + "Size").Text.EndsWith(" KB."));
+            Pump(() => !Busy("bWorkerFolder" + location + "Size"));
         }
 
         /// <summary>Presses Start and waits until the run has ended, both phases of a 2-Way Sync included.</summary>
@@ -87,16 +87,17 @@ namespace FNFSync.Tests
             WaitForEnd();
         }
 
-        /// <summary>
-        /// Waits for the run's end, then for the folder sizes recalculated after it. Mono may show
-        /// a last partial size after the total, so the size workers themselves are asked.
-        /// </summary>
+        /// <summary>Waits for the run's end, then for the folder sizes recalculated after it.</summary>
         public void WaitForEnd()
         {
             Pump(() => Status.StartsWith("Syncronization is") || Status.StartsWith("Syncronization errorrd"));
             Pump(() => !Busy("bWorkerFolder1Size") && !Busy("bWorkerFolder2Size"));
         }
 
+        /// <summary>
+        /// Whether a size worker still runs. Mono may show a last partial size after the total, so
+        /// the workers are asked rather than the size labels.
+        /// </summary>
         bool Busy(string worker)
         {
             return ((BackgroundWorker)typeof(FnFSyncMainForm).GetField(worker, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).IsBusy;
