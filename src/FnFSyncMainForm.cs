@@ -981,7 +981,8 @@ namespace FNFSync
             // Sizes are recalculated after every run so that the next run's progress maximum
             // includes the files just copied. A calculation still running is left to finish, and
             // none starts before phase II, whose bar keeps the maximum of both phases.
-            if (!rBtn2WaySync.Checked || oFolderSync.TwoWaySyncInitiationComplete || e.Cancelled || e.Error != null)
+            bool bPhaseIIFollows = rBtn2WaySync.Checked && !oFolderSync.TwoWaySyncInitiationComplete && !e.Cancelled && e.Error == null;
+            if (!bPhaseIIFollows)
             {
                 if (!this.bWorkerFolder1Size.IsBusy) this.bWorkerFolder1Size.RunWorkerAsync(oFolderSync.diDirInfoLocn1);
                 if (!this.bWorkerFolder2Size.IsBusy) this.bWorkerFolder2Size.RunWorkerAsync(oFolderSync.diDirInfoLocn2);
@@ -1000,7 +1001,7 @@ namespace FNFSync
             }
             else
             {
-                if (rBtn2WaySync.Checked && !oFolderSync.TwoWaySyncInitiationComplete && !e.Cancelled && e.Error == null)
+                if (bPhaseIIFollows)
                 {
                     oFolderSync.sPrimaryLocation = txtFolderLocn1.Text;
                     oFolderSync.sSecondaryLocation = txtFolderLocn2.Text;
