@@ -323,7 +323,6 @@ namespace FNFSync
             // Saved at once on every change; there is no OK or Cancel step, so closing the dialog
             // keeps whatever was last clicked.
             Settings.Default.SyncDirections = @"Sync Down";
-            string strRadioBtnVal = Settings.Default.SyncDirections;
             Settings.Default.Save();
         }
 
@@ -331,7 +330,6 @@ namespace FNFSync
         {
             if (!rBtnSyncUp.Checked) return;
             Settings.Default.SyncDirections = @"Sync Up";
-            string strRadioBtnVal = Settings.Default.SyncDirections;
             Settings.Default.Save();
         }
 
@@ -339,7 +337,6 @@ namespace FNFSync
         {
             if (!rBtn2WaySync.Checked) return;
             Settings.Default.SyncDirections = @"Two Way Sync";
-            string strRadioBtnVal = Settings.Default.SyncDirections;
             Settings.Default.Save();
         }
 
@@ -351,7 +348,6 @@ namespace FNFSync
         {
             if (!rBtnCopyNonExistent.Checked) return;
             Settings.Default.SyncOptions = @"Copy Non-Existent";
-            string strRadioBtnVal = Settings.Default.SyncOptions;
             Settings.Default.Save();
         }
 
@@ -359,7 +355,6 @@ namespace FNFSync
         {
             if (!rBtnOverwriteOlderVersion.Checked) return;
             Settings.Default.SyncOptions = @"Overwrite Older Version";
-            string strRadioBtnVal = Settings.Default.SyncOptions;
             Settings.Default.Save();
         }
 
@@ -367,7 +362,6 @@ namespace FNFSync
         {
             if (!rBtnAlwaysOverwrite.Checked) return;
             Settings.Default.SyncOptions = @"Always Overwrite";
-            string strRadioBtnVal = Settings.Default.SyncOptions;
             Settings.Default.Save();
         }
 
@@ -379,7 +373,6 @@ namespace FNFSync
         {
             if (!rBtnL1.Checked) return;
             Settings.Default.VerboseLevel = @"Level 1";
-            string strRadioBtnVal = Settings.Default.VerboseLevel;
             Settings.Default.Save();
         }
 
@@ -387,7 +380,6 @@ namespace FNFSync
         {
             if (!rBtnL2.Checked) return;
             Settings.Default.VerboseLevel = @"Level 2";
-            string strRadioBtnVal = Settings.Default.VerboseLevel;
             Settings.Default.Save();
         }
 
@@ -395,7 +387,6 @@ namespace FNFSync
         {
             if (!rBtnL3.Checked) return;
             Settings.Default.VerboseLevel = @"Level 3";
-            string strRadioBtnVal = Settings.Default.VerboseLevel;
             Settings.Default.Save();
         }
 
