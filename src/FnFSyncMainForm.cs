@@ -540,9 +540,7 @@ namespace FNFSync
                     switch (iSyncOptions)
                     {
                         #region CopyNonExistent
-                        // The case labels 1 to 3 are the integer values of enmSyncOption.
-                        // Renumbering the enum would break these matches.
-                        case 1:
+                        case (int)enmSyncOption.CopyNonExistent:
 
                             //condition for not exists, copy
                             if (!File.Exists(oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name))
@@ -574,7 +572,7 @@ namespace FNFSync
                             break;
                         #endregion
                         #region Always Overwrite
-                        case 3:
+                        case (int)enmSyncOption.AlwaysOverwrite:
                             //condition for alwaysoverwrite
                             if (!File.Exists(oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name))
                             {
@@ -624,7 +622,7 @@ namespace FNFSync
                             break;
                         #endregion
                         #region LatestVersion
-                        case 2:
+                        case (int)enmSyncOption.LatestVersion:
                             //condition for latest version overwrite
                             if (!File.Exists(oContainer._dirInfoLocn2.FullName + "\\" + fileInfoTemp.Name))
                             {
@@ -719,7 +717,7 @@ namespace FNFSync
                     switch (syncOptions)
                     {
                         #region CopyNonExistent
-                        case 1:
+                        case (int)enmSyncOption.CopyNonExistent:
 
                             //condition for not exists, copy
                             if (!File.Exists(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name))
@@ -743,7 +741,7 @@ namespace FNFSync
                             break;
                         #endregion
                         #region Always Overwrite
-                        case 3:
+                        case (int)enmSyncOption.AlwaysOverwrite:
                             //condition for alwaysoverwrite
                             if (!File.Exists(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name))
                             {
@@ -768,7 +766,7 @@ namespace FNFSync
                             break;
                         #endregion
                         #region LatestVersion
-                        case 2:
+                        case (int)enmSyncOption.LatestVersion:
                             //condition for sLatestVersion
                             if (!File.Exists(sSecondaryLocation + "\\" + dirInfoTemp.Name + "\\" + fileInfoTemp.Name))
                             {
