@@ -842,17 +842,17 @@ namespace FNFSync
             // 705032706, which adds back up to 5,000,000,000.
             while ((maxlimit - int.MaxValue) >= int.MaxValue)
             {
-                maxlimit = maxlimit - (long)int.MaxValue;
-                bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
+                maxlimit = maxlimit - int.MaxValue;
+                bWorkerSync.ReportProgress(int.MaxValue);
             }
 
             // After the loop, the remainder is below twice int.MaxValue, so at
             // most two more reports are needed. A remainder of int.MaxValue or
             // less goes out as a single report.
-            if (maxlimit > (long)int.MaxValue)
+            if (maxlimit > int.MaxValue)
             {
-                bWorkerSync.ReportProgress(Convert.ToInt32(int.MaxValue));
-                bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit - (long)int.MaxValue));
+                bWorkerSync.ReportProgress(int.MaxValue);
+                bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit - int.MaxValue));
             }
             else
                 bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit));
@@ -869,7 +869,7 @@ namespace FNFSync
             // Drawn straight onto the bar's surface rather than kept as a property. The next
             // repaint of the bar erases it.
             using (Graphics grfxProgress = progressBarSync.CreateGraphics())
-            using (Font fntPercent = new Font("Arial", (float)8.25, FontStyle.Regular))
+            using (Font fntPercent = new Font("Arial", 8.25F, FontStyle.Regular))
                 grfxProgress.DrawString(iPercentComplete.ToString() + "%", fntPercent, Brushes.Black, new PointF(progressBarSync.Width / 2 - 10, progressBarSync.Height / 2 - 7));
             // The reported number is divided by 1024 before it is added to the bar. The percentage
             // above is computed from the value before this addition, so the text lags one report
@@ -1112,7 +1112,7 @@ namespace FNFSync
             listBoxMessageCenter.Items.Add(DateTime.Now + "\tSecondary Folder Location is valid");
 
             oFolderSync.bFolderLocation2Validated = true;
-            oFolderSync.sSecondaryLocation = txtFolderLocn2.Text.ToString();
+            oFolderSync.sSecondaryLocation = txtFolderLocn2.Text;
             txtFolderLocn2.BackColor = System.Drawing.Color.DarkSeaGreen;
 
             this.fswSecondaryFileLocation.Path = txtFolderLocn2.Text;
@@ -1235,7 +1235,7 @@ namespace FNFSync
             // Each partial total replaces the stored size and the bar's maximum, so a sync started
             // mid-calculation uses the total reached so far. While a sync runs, the maximum only
             // rises, so the bar never drops below the sizes it started with.
-            oFolderSync.iPrimaryFolderSize = Convert.ToInt64(e.ProgressPercentage);
+            oFolderSync.iPrimaryFolderSize = e.ProgressPercentage;
             if (!bWorkerSync.IsBusy || e.ProgressPercentage > progressBarSync.Maximum)
                 progressBarSync.Maximum = Convert.ToInt32(oFolderSync.iPrimaryFolderSize);
         }
@@ -1296,7 +1296,7 @@ namespace FNFSync
         private void bWorkerFolder2Size_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             lblFolder2Size.Text = e.ProgressPercentage + "KB... and calculating";
-            oFolderSync.iSecondaryFolderSize = Convert.ToInt64(e.ProgressPercentage);
+            oFolderSync.iSecondaryFolderSize = e.ProgressPercentage;
             if (!bWorkerSync.IsBusy || e.ProgressPercentage > progressBarSync.Maximum)
                 progressBarSync.Maximum = Convert.ToInt32(oFolderSync.iSecondaryFolderSize);
         }
