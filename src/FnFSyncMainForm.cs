@@ -419,19 +419,19 @@ namespace FNFSync
         /// </summary>
         private class orderOfParams
         {
-            DirectoryInfo _a;
-            DirectoryInfo _b;
+            DirectoryInfo _diSourceLocation;
+            DirectoryInfo _diDestinationLocation;
 
 
             public System.IO.DirectoryInfo _dirInfoLocn1
             {
                 get
                 {
-                    return _a;
+                    return _diSourceLocation;
                 }
                 internal set
                 {
-                    _a = value;
+                    _diSourceLocation = value;
                 }
             }
 
@@ -439,11 +439,11 @@ namespace FNFSync
             {
                 get
                 {
-                    return _b;
+                    return _diDestinationLocation;
                 }
                 internal set
                 {
-                    _b = value;
+                    _diDestinationLocation = value;
                 }
             }
         }
@@ -833,29 +833,29 @@ namespace FNFSync
         /// <summary>
         /// Reports a copied file's byte count to the progress handler, which adds it to the bar in KB.
         /// </summary>
-        private void reportFileSize(long maxlimit)
+        private void reportFileSize(long lBytesLeft)
         {
             // ReportProgress only accepts an int, so a byte count above
             // int.MaxValue is reported in int.MaxValue-sized pieces. For a
             // 5,000,000,000-byte file, the loop reports 2147483647 once and
             // leaves 2852516353. The branch below then reports 2147483647 and
             // 705032706, which adds back up to 5,000,000,000.
-            while ((maxlimit - int.MaxValue) >= int.MaxValue)
+            while ((lBytesLeft - int.MaxValue) >= int.MaxValue)
             {
-                maxlimit = maxlimit - int.MaxValue;
+                lBytesLeft = lBytesLeft - int.MaxValue;
                 bWorkerSync.ReportProgress(int.MaxValue);
             }
 
             // After the loop, the remainder is below twice int.MaxValue, so at
             // most two more reports are needed. A remainder of int.MaxValue or
             // less goes out as a single report.
-            if (maxlimit > int.MaxValue)
+            if (lBytesLeft > int.MaxValue)
             {
                 bWorkerSync.ReportProgress(int.MaxValue);
-                bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit - int.MaxValue));
+                bWorkerSync.ReportProgress(Convert.ToInt32(lBytesLeft - int.MaxValue));
             }
             else
-                bWorkerSync.ReportProgress(Convert.ToInt32(maxlimit));
+                bWorkerSync.ReportProgress(Convert.ToInt32(lBytesLeft));
         }
 
         #endregion
