@@ -44,7 +44,7 @@ namespace FNFSync
         public FnFSyncMainForm()
         {
             InitializeComponent();
-            this.Resize += new EventHandler(Form1_Resize);
+            this.Resize += new EventHandler(FnFSyncMainForm_Resize);
             // Mono's text box shows its own edit menu rather than the folder box's strip, so the
             // strip is shown on a right-click here.
             txtFolderLocn1.ContextMenu = null;
@@ -160,7 +160,7 @@ namespace FNFSync
         /// Minimising hides the window and shows the tray icon instead. The icon is hidden again
         /// whenever the window is in any other state.
         /// </summary>
-        private void Form1_Resize(object sender, EventArgs e)
+        private void FnFSyncMainForm_Resize(object sender, EventArgs e)
         {
             if (this.WindowState == FormWindowState.Minimized)
             {
