@@ -68,7 +68,7 @@ namespace FNFSync
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.chlbxMonitorSecondary = new System.Windows.Forms.CheckBox();
+            this.chkbxMonitorSecondary = new System.Windows.Forms.CheckBox();
             this.chkbxMonitorPrimary = new System.Windows.Forms.CheckBox();
             this.btnBrowseLocn2 = new System.Windows.Forms.Button();
             this.btnBrowseLocn1 = new System.Windows.Forms.Button();
@@ -513,7 +513,7 @@ namespace FNFSync
             // 
             this.panel1.BackColor = System.Drawing.SystemColors.ActiveCaption;
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel1.Controls.Add(this.chlbxMonitorSecondary);
+            this.panel1.Controls.Add(this.chkbxMonitorSecondary);
             this.panel1.Controls.Add(this.chkbxMonitorPrimary);
             this.panel1.Controls.Add(this.listBoxMessageCenter);
             this.panel1.Controls.Add(this.btnBrowseLocn2);
@@ -538,16 +538,16 @@ namespace FNFSync
             this.panel1.Size = new System.Drawing.Size(867, 414);
             this.panel1.TabIndex = 19;
             // 
-            // chlbxMonitorSecondary
+            // chkbxMonitorSecondary
             // 
-            this.chlbxMonitorSecondary.AutoSize = true;
-            this.chlbxMonitorSecondary.Enabled = false;
-            this.chlbxMonitorSecondary.Location = new System.Drawing.Point(555, 73);
-            this.chlbxMonitorSecondary.Name = "chlbxMonitorSecondary";
-            this.chlbxMonitorSecondary.Size = new System.Drawing.Size(159, 17);
-            this.chlbxMonitorSecondary.TabIndex = 38;
-            this.chlbxMonitorSecondary.Text = "Monitor Secondary Location";
-            this.chlbxMonitorSecondary.UseVisualStyleBackColor = true;
+            this.chkbxMonitorSecondary.AutoSize = true;
+            this.chkbxMonitorSecondary.Enabled = false;
+            this.chkbxMonitorSecondary.Location = new System.Drawing.Point(555, 73);
+            this.chkbxMonitorSecondary.Name = "chkbxMonitorSecondary";
+            this.chkbxMonitorSecondary.Size = new System.Drawing.Size(159, 17);
+            this.chkbxMonitorSecondary.TabIndex = 38;
+            this.chkbxMonitorSecondary.Text = "Monitor Secondary Location";
+            this.chkbxMonitorSecondary.UseVisualStyleBackColor = true;
             // 
             // chkbxMonitorPrimary
             // 
@@ -905,7 +905,7 @@ namespace FNFSync
         private System.Windows.Forms.ToolStripMenuItem saveToFileAndPurgeToolStripMenuItem;
         private System.IO.FileSystemWatcher fswSecondaryFileLocation;
         private System.Windows.Forms.CheckBox chkbxMonitorPrimary;
-        private System.Windows.Forms.CheckBox chlbxMonitorSecondary;
+        private System.Windows.Forms.CheckBox chkbxMonitorSecondary;
         private System.Windows.Forms.ToolStripButton btnSaveSettings;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.DateTime tStartTime;

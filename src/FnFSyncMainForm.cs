@@ -1157,8 +1157,8 @@ namespace FNFSync
             progressBarSync.Value = 0;
             txtFolderLocn2.BackColor = System.Drawing.SystemColors.Window;
             oFolderSync.bFolderLocation2Validated = false;
-            chlbxMonitorSecondary.Checked = false;
-            chlbxMonitorSecondary.Enabled = false;
+            chkbxMonitorSecondary.Checked = false;
+            chkbxMonitorSecondary.Enabled = false;
 
             if (txtFolderLocn2.Text.Length > 0)
             {
