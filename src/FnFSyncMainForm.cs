@@ -693,7 +693,6 @@ namespace FNFSync
         */
         private void recursiveDirectoryCalls(DirectoryInfo dirInfoTemp, string sSecondaryLocation, int syncOptions , DoWorkEventArgs e)
         {
-            string str = string.Empty;
             DirectoryInfo[] dirInfoSourceSub = dirInfoTemp.GetDirectories();  
 
             #region subcondition for files 
@@ -822,10 +821,9 @@ namespace FNFSync
                     Directory.CreateDirectory(sSecondaryLocation + "\\" + dirInfoTempsub.Parent.Name + "\\" + dirInfoTempsub.Name);
                 }
 
-                // Becomes the base location of the next level. Joining the child's name then gives
-                // the child's destination folder.
-                str = sSecondaryLocation + "\\" + dirInfoTempsub.Parent.Name;
-                recursiveDirectoryCalls(dirInfoTempsub, str, syncOptions, e);
+                // This folder's destination becomes the base location of the next level. Joining the
+                // child's name then gives the child's destination folder.
+                recursiveDirectoryCalls(dirInfoTempsub, sSecondaryLocation + "\\" + dirInfoTempsub.Parent.Name, syncOptions, e);
             }
 
         }
