@@ -15,8 +15,8 @@ namespace FNFSync {
         System.IO.DirectoryInfo _diPrimaryLocation;
         System.IO.DirectoryInfo _diSecondaryLocation;
         /// <summary>
-        /// Sizes are long because a folder's total bytes can pass the int limit of about 2 GB. Both
-        /// start at zero until something sets them.
+        /// Sizes are in KB, the totals that the size workers report, and long like those totals.
+        /// Both start at zero until something sets them.
         /// </summary>
         long _iPrimaryFolderSize = 0;
         long _iSecondaryFolderSize = 0;
